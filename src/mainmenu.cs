@@ -44,6 +44,7 @@ public class mainmenu : MonoBehaviour
     {
         levelquitpanel.SetActive(false);
         Time.timeScale = 1f;
+        AudioListener.volume = 1f;
     }
 
     // Update is called once per frame
