@@ -35,9 +35,9 @@ public static class Host
 			Engine.Press(key);
 		else if (target == null)
 			Console.WriteLine("no such command or active object: " + line);
-		else if (command == "click" && words.Length == 2 && target.GetComponent<Button>() != null) {
-			if (target.GetComponent<Button>().interactable)
-				target.GetComponent<Button>().onClick.Invoke();
+		else if (command == "click" && words.Length == 2 && target.GetComponent<Button>() is Button button) {
+			if (button.interactable)
+				button.onClick.Invoke();
 			Engine.Frame();
 		}
 		else if (command == "send" && words.Length == 3) {
