@@ -84,9 +84,9 @@ public class Gamemanager : MonoBehaviour {
 		soundsourcetwo.Play ();
 	}
 	public void onlevelcomplteinvoke(){
-		// Saves the level just finished as the "Unlocked" value, before the delayed completion
-		// call.
-		PlayerPrefs.SetInt ("Unlocked", levelselectionmenu.levelselected);
+		// Saves the level just finished as the "Unlocked" value, unless a higher one is saved, before
+		// the delayed completion call.
+		PlayerPrefs.SetInt ("Unlocked", Mathf.Max (PlayerPrefs.GetInt ("Unlocked"), levelselectionmenu.levelselected));
 		// Invoke delays run in scaled time, so this 0.1 s waits longer whenever the time scale is
 		// lowered.
 		Invoke ("onlevelcomplete", 0.1f);
@@ -174,13 +174,13 @@ public class Gamemanager : MonoBehaviour {
 	void Update () {
 		AdsManager.Instance.HideBanner ();
 		instance.loadingimg.SetActive (false);
-		timermain -= Time.deltaTime;
+		timermain = Mathf.Max (timermain - Time.deltaTime, 0);
 
 		timercounter -= Time.deltaTime;
 
 
-		// isadshow makes the fail sequence run once, even though timermain keeps dropping below
-		// zero on later frames.
+		// isadshow makes the fail sequence run once, even though timermain stays at zero on later
+		// frames.
 		if (timermain <= 0 && !isadshow) {
 			onlevelfailnew ();
 			ontimerstop();

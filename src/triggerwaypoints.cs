@@ -27,13 +27,15 @@ public class triggerwaypoints : MonoBehaviour
     {
     }
     /// <summary>
-    /// Counts on exit, not entry, so the player must pass fully through; every collider leaving
-    /// adds one.
+    /// Counts on exit, not entry, so the player must pass fully through; only the first collider
+    /// to leave the checkpoint being waited for adds one.
     /// </summary>
     void OnTriggerExit(Collider col)
     {
         // The counter lives in Gamemanager, so every triggerwaypoints in the scene reads the same
         // value.
+        if (Gamemanager.Instance.countergm >= waypointsnw.Length || waypointsnw[Gamemanager.Instance.countergm] != gameObject)
+            return;
         Gamemanager.Instance.countergm++;
         soundsourcetwo.clip = carcrashsoundtwo;
         soundsourcetwo.Play();

@@ -273,6 +273,15 @@ public class GameTests : IDisposable
 		Assert.True(Shown("waypoint2"));
 		Run("exit waypoint1");
 		Assert.Equal(1, Gamemanager.Instance.countergm);
+
+		// A car with two colliders leaves the checkpoint in one physics step.
+		StartLevel(1);
+		Collider collider = Host.Find("car1").GetComponent<Collider>();
+		Engine.Queue(Host.Find("waypoint1"), "OnTriggerExit", collider);
+		Engine.Queue(Host.Find("waypoint1"), "OnTriggerExit", collider);
+		Engine.Frame();
+		Assert.Equal(1, Gamemanager.Instance.countergm);
+		Assert.True(Shown("waypoint2"));
 	}
 
 	[Fact]
@@ -283,7 +292,7 @@ public class GameTests : IDisposable
 		for (int i = 1; i <= 8; i++)
 			Run("exit waypoint" + i, "wait 1");
 		Run("exit waypoint8", "wait 1");
-		Assert.Equal(9, Gamemanager.Instance.countergm);
+		Assert.Equal(8, Gamemanager.Instance.countergm);
 		for (int i = 1; i <= 8; i++)
 			Assert.Equal(i == 8, Shown("waypoint" + i));
 	}
@@ -354,6 +363,11 @@ public class GameTests : IDisposable
 		Assert.Equal(2, Application.loadedLevel);
 		for (int level = 1; level <= 20; level++)
 			Assert.Equal(level <= 4, Host.Find(level.ToString()).GetComponent<Button>().interactable);
+
+		// Replaying an earlier level keeps the later ones open.
+		Run("click 1", "stay finish 10", "click next");
+		Assert.Equal(3, PlayerPrefs.GetInt("Unlocked"));
+		Assert.True(Host.Find("4").GetComponent<Button>().interactable);
 	}
 
 	[Fact]

@@ -98,6 +98,16 @@ namespace UnityEngine
 		{
 			return (float)Math.Sin(f);
 		}
+
+		public static float Max(float a, float b)
+		{
+			return Math.Max(a, b);
+		}
+
+		public static int Max(int a, int b)
+		{
+			return Math.Max(a, b);
+		}
 	}
 
 	public static class Random
