@@ -15,7 +15,7 @@ public class feildofview : MonoBehaviour
 	// Update is called once per frame
 	void Update ()
 	{
-		(Camera.main as Camera).fieldOfView = this.startFOV + Mathf.Sin (( timer ) * this.speed ) * this.deltaFOV;
+		Camera.main.fieldOfView = this.startFOV + Mathf.Sin (( timer ) * this.speed ) * this.deltaFOV;
 		
 		// Advanced after use, so the first frame shows exactly startFOV; defaults swing between 62
 		// and 118.
