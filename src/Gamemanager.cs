@@ -143,25 +143,25 @@ public class Gamemanager : MonoBehaviour {
 	/// </summary>
 	public string GetTimeString (int timeTkn)
 	{
-		int timeCalc;
+		int minCalc;
 		int secCalc;
 		
-		timeCalc = timeTkn / 60;
+		minCalc = timeTkn / 60;
 		secCalc = timeTkn % 60;
 		
-		if(secCalc < 10 && timeCalc < 10)
+		if(secCalc < 10 && minCalc < 10)
 		{
-			timeString = "0" + timeCalc.ToString () + ":0" + secCalc.ToString ();
+			timeString = "0" + minCalc.ToString () + ":0" + secCalc.ToString ();
 		}
-		else if (secCalc > 9 && timeCalc < 10) {
-			timeString = "0" + timeCalc.ToString () + ":" + secCalc.ToString ();
+		else if (secCalc > 9 && minCalc < 10) {
+			timeString = "0" + minCalc.ToString () + ":" + secCalc.ToString ();
 		}
-		else if (secCalc < 10 && timeCalc > 9) {
-			timeString = timeCalc.ToString () + ":0" + secCalc.ToString ();
+		else if (secCalc < 10 && minCalc > 9) {
+			timeString = minCalc.ToString () + ":0" + secCalc.ToString ();
 		}
 		else
 		{
-			timeString = timeCalc.ToString () + ":" + secCalc.ToString ();
+			timeString = minCalc.ToString () + ":" + secCalc.ToString ();
 		}
 		
 		return timeString;
